@@ -1,0 +1,241 @@
+using System;
+using System.Runtime.Serialization;
+using System.Runtime.Serialization;
+using Framework.Collections.Specialized;
+
+namespace Framework.Maths {
+
+	[DataContract(Name="Straight", Namespace = "http://framework.example")]
+	public struct Straight {
+		const long PRECISION = 1000;
+		public static Boolean operator ==(Straight a, Straight b) { return a.Equals(b); }
+		public static Boolean operator !=(Straight a, Straight b) { return !a.Equals(b); }
+		/// <summary>
+		/// Two points with equal X give the vertical line x = X, stored as (1, 0, -X); identical
+		/// points also land here.
+		/// </summary>
+		public static Straight ToStraight(Point pointA, Point pointB) {
+			long a = 1;
+			long b = 0;
+			long c = 0;
+			if (pointA.X == pointB.X) {
+				c = -pointA.X;
+			} else {
+				// Example: (0,0) and (2,4) give A = 4, B = -2, C = 0, i.e. 4x - 2y = 0.
+				a = pointB.Y - pointA.Y;
+				b = -(pointB.X - pointA.X);
+				c = -(pointA.X * a)-(pointA.Y * b);
+			}
+			return new Straight(a, b, c);
+		}
+		public Straight(long a = 1, long b = 0, long c = 0) {
+			_a = a;
+			_b = b;
+			_c = c;
+			// Single.IsNegativeInfinity never holds for a long, so both sign flips are skipped and
+			// the coefficients are kept as given.
+			if (_b == 0 && Single.IsNegativeInfinity(_a)) {
+				_a = -_a;
+				_c = -_c;
+			}
+			if (Single.IsNegativeInfinity(_b)) {
+				_a = -_a;
+				_b = -_b;
+				_c = -_c;
+			}
+		}
+		private long _a;
+		[DataMember(Name="A")]
+		public long A {
+			get { return _a; }
+			set { _a = value; }
+		}
+		private long _b;
+		[DataMember(Name="B")]
+		public long B {
+			get { return _b; }
+			set { _b = value; }
+		}
+		private long _c;
+		[DataMember(Name="C")]
+		public long C {
+			get { return _c; }
+			set { _c = value; }
+		}
+		/// <summary>
+		/// Returns 0 when A and B are both zero instead of dividing by zero.
+		/// </summary>
+		public double PointDistance(Point point) {
+			long a = Math.Abs(C + (A * point.X) + (B * point.Y));
+			double c = Math.Pow((double)((A * A) + (B * B)), 0.5D);
+			if (c == 0) return 0;
+			return a/c;
+		}
+		/// <summary>
+		/// For a sloped line the coefficients are scaled by 1000 before rounding so the shifted C
+		/// keeps three decimals.
+		/// </summary>
+		public Straight PassTheLength(double length) {
+			double a = A;
+			double b = B;
+			double c = C;
+			if (A == 0)
+				c = C + length * B;
+			else if (B == 0)
+				c = C + length * A;
+			else {
+				a /= b;
+				// After dividing by B the line reads a'x + y + C' = 0 with a' = A/B, and moving it
+				// by length along the normal adds length * sqrt(1 + a'^2) to C'.
+				c = c / b + length * Math.Pow(1 + (a*a), 0.5);
+				b = 1;
+				a = a * 1000;
+				b = b * 1000;
+				c = c * 1000;
+			}
+			return new Straight(Convert.ToInt64(a), Convert.ToInt64(b), Convert.ToInt64(c));
+		}
+		/// <summary>
+		/// Swapping A and B with one sign flipped gives the normal direction; the result is scaled
+		/// by PRECISION, which leaves the line itself unchanged.
+		/// </summary>
+		public Straight Perpendicular(Point point) {
+			long x1 = point.X;
+			long y1 = point.Y;
+			long a = A;
+			long b = B;
+			long c = C;
+			long x = b;
+			long y = -a;
+			long z = a * y1 - b * x1;
+			return new Straight(x * PRECISION, y * PRECISION, z * PRECISION);
+		}
+		/// <summary>
+		/// Cramer's rule: w is the determinant; zero means the lines are parallel or the same, so
+		/// there is no single point.
+		/// </summary>
+		public Point? RootOfEquation(Straight line) {
+			long w = (this.A * line.B) - (line.A * this.B);
+			if (w == 0) return null;
+			long x = (-this.C * line.B) - (-line.C * this.B);
+			long y = (this.A * -line.C) - (line.A * -this.C);
+			// Integer division truncates, so a crossing at a fractional point is rounded toward
+			// zero.
+			return new Point(x/w, y/w);
+		}
+		/// <summary>
+		/// True only when exactly two border crossings were found; a line through a corner can
+		/// produce duplicates and fail this test.
+		/// </summary>
+		public bool RootPerAxis(long osX1, long osX2, long osY1, long osY2, out Point pointA, out Point pointB) {
+			PointCollection list = RootPerAxis(osX1, osX2, osY1, osY2);
+			if (list.Count == 2) {
+				pointA = list[0];
+				pointB = list[1];
+				return true;
+			}
+			pointA = Point.Empty;
+			pointB = Point.Empty;
+			return false;
+		}
+		/// <summary>
+		/// Borders are checked in the order bottom Y, left X, top Y, right X; a crossing at a
+		/// corner may be added twice.
+		/// </summary>
+		public PointCollection RootPerAxis(long osX1, long osX2, long osY1, long osY2) {
+			Between b1 = new Between(osX1, osX2);
+			Between b2 = new Between(osY1, osY2);
+			PointCollection list = new PointCollection();
+			long? x = OnX(osY1);
+			if (x != null && b1.CompareTo(x.Value) == 0) {
+				Point point = new Point(x.Value, osY1);
+				list.Add(point);
+			}
+			long? y = OnY(osX1);
+			if (y != null && b2.CompareTo(y.Value) == 0) {
+				Point point = new Point(osX1, y.Value);
+				list.Add(point);
+			}
+			x = OnX(osY2);
+			if (x != null && b1.CompareTo(x.Value) == 0) {
+				Point point = new Point(x.Value, osY2);
+				list.Add(point);
+			}
+			y = OnY(osX2);
+			if (y != null && b2.CompareTo(y.Value) == 0) {
+				Point point = new Point(osX2, y.Value);
+				list.Add(point);
+			}
+			return list;
+		}
+		/// <summary>
+		/// Null for a vertical line (B = 0), which has no single Y for a given X.
+		/// </summary>
+		public long? OnY(long x = 0) {
+			if (B != 0)
+				return -(A * x + C) / B;
+			else
+				return null;
+		}
+		/// <summary>
+		/// Null for a horizontal line (A = 0).
+		/// </summary>
+		public long? OnX(long y = 0) {
+			if (A != 0)
+				return -(B * y + C) / A;
+			else
+				return null;
+		}
+		public Boolean PointOn(Point point) {
+			return (A * point.X + B * point.Y + C == 0);
+		}
+		public Straight Transform(double scaleX, double scaleY) {
+			double a = A;
+			double b = B;
+			double c = C;
+			// Axis-parallel lines are returned unchanged.
+			if (A == 0 || B == 0) return this;
+			return new Straight((long)(a * scaleY), (long)(b * scaleX), (long)(c * scaleX * scaleY));
+		}
+		public Straight Move(Point point) {
+			return new Straight(A, B, (-A * point.X) + (-B * point.Y) + C);}
+		/// <summary>
+		/// Slope -A/B; for a vertical line this is a double infinity, not an exception.
+		/// </summary>
+		public double Alfa() { return -Convert.ToDouble(A) / Convert.ToDouble(B); }
+		/// <summary>
+		/// Angle in degrees, 0 to 90, with no sign for direction.
+		/// </summary>
+		public double AngleOnX() {
+			if (A == 0) return 0;
+			if (B == 0) return 90;
+			return Math.Abs(57.29577951308232D * Math.Atan(this.Alfa()));
+		}
+		/// <summary>
+		/// Lines are equal when their coefficients are proportional, so (1,1,1) equals (2,2,2).
+		/// </summary>
+		public Boolean Equals(Straight line) {
+			if (((this.A * line.B) - (line.A * this.B)) == 0) {
+				long w = (this.C * line.B) - (this.B * line.C);
+				long z = (this.A * line.C) - (this.C * line.A);
+				return (((w == 0) && (z == 0)) ? true : false);
+			}
+			return false;
+		}
+		public override Boolean Equals(Object test) {
+			if (test is Straight == false) return false;
+			return Equals((Straight)test);
+		}
+		public override string ToString() {
+			return String.Format("{0}x + {1}y + {2} = 0", _a, _b, _c);
+		}
+		/// <summary>
+		/// The hash uses the raw coefficients, so lines that are Equal but scaled differently
+		/// usually hash differently.
+		/// </summary>
+		public override int GetHashCode() {
+			return A.GetHashCode() ^ B.GetHashCode() ^ C.GetHashCode();
+		}
+	}
+
+}

@@ -1,0 +1,20 @@
+using System.Collections.Generic;
+
+namespace Melnenor.Models.Doors.Project
+{
+    /// <summary>
+    /// Model kolekcji obiektów <see cref="AbsTapeModel"/>.
+    /// </summary>
+    public class AbsTapeModelCollection : List<AbsTapeModel>
+    {
+        #region Constructors
+
+        /// <summary>
+        /// Konstruktor.
+        /// </summary>
+        public AbsTapeModelCollection()
+        { }
+
+        #endregion
+    }
+}

@@ -1,0 +1,20 @@
+using System.Collections.Generic;
+
+namespace Melnenor.Models.Doors.Project
+{
+    /// <summary>
+    /// Model kolekcji obiektów <see cref="BrushGripModel"/>.
+    /// </summary>
+    public class BrushGripModelCollection : List<BrushGripModel>
+    {
+        #region Constructors
+
+        /// <summary>
+        /// Konstruktor.
+        /// </summary>
+        public BrushGripModelCollection()
+        { }
+
+        #endregion
+    }
+}

@@ -1,0 +1,14 @@
+namespace Bririnor.Models.Doors.Property
+{
+    /// <summary>
+    /// Option holding a door count.
+    /// </summary>
+    public class DoorsModel
+    {
+        #region Doors
+
+        public int Doors { get; set; }
+
+        #endregion
+    }
+}

@@ -1,0 +1,11 @@
+using System.Collections.Generic;
+
+namespace Bririnor.Models.Doors.Property
+{
+    /// <summary>
+    /// List of door count options.
+    /// </summary>
+    public class DoorsModelCollection : List<DoorsModel>
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using System.Collections.Generic;
+
+namespace Bririnor.Models.Doors.Property
+{
+    /// <summary>
+    /// List of folding options.
+    /// </summary>
+    public class FoldingModelCollection : List<FoldingModel>
+    {
+    }
+}

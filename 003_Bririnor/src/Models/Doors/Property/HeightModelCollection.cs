@@ -1,0 +1,11 @@
+using System.Collections.Generic;
+
+namespace Bririnor.Models.Doors.Property
+{
+    /// <summary>
+    /// List of height options.
+    /// </summary>
+    public class HeightModelCollection : List<HeightModel>
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using System.Collections.Generic;
+
+namespace Bririnor.Models.Doors.Property
+{
+    /// <summary>
+    /// List of upper profile options.
+    /// </summary>
+    public class ProfileUpperModelCollection : List<ProfileUpperModel>
+    {
+    }
+}

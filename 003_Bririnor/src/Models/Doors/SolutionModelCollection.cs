@@ -1,0 +1,11 @@
+using System.Collections.Generic;
+
+namespace Bririnor.Models.Doors
+{
+    /// <summary>
+    /// List of solutions.
+    /// </summary>
+    public class SolutionModelCollection : List<SolutionModel>
+    {
+    }
+}

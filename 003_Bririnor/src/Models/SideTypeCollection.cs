@@ -1,0 +1,11 @@
+using System.Collections.Generic;
+
+namespace Bririnor.Models
+{
+    /// <summary>
+    /// List of side values. Duplicates are allowed.
+    /// </summary>
+    public class SideTypeCollection : List<SideType>
+    {
+    }
+}

@@ -1,0 +1,119 @@
+using System;
+using System.IO;
+using System.Xml;
+using System.Xml.Serialization;
+
+namespace Framework.Helper.Xml
+{
+	/// <summary>
+	/// To convert (from/to) XML.
+	/// </summary>
+	public static class XmlSerializer
+	{
+		/// <summary>
+		/// Deserializes the specified input.
+		/// </summary>
+		/// <typeparam name="T">Type of resulting deserialized object.</typeparam>
+		/// <param name="stream">The stream containing the xml to deserialize into.</param>
+		/// <returns>The deserialized object.</returns>
+		public static T Deserialize<T>(Stream stream)
+		{
+			return (T) Deserialize(stream, typeof(T));
+		}
+
+		/// <summary>
+		/// Deserializes the specified input.
+		/// </summary>
+		/// <param name="stream">The stream containing the xml to deserialize into.</param>
+		/// <param name="type">Type of resulting deserialized object.</param>
+		/// <returns>The deserialized object.</returns>
+		public static object Deserialize(Stream stream, Type type)
+		{
+			if (stream == null)
+			{
+				throw new ArgumentNullException("stream");
+			}
+
+			return Deserialize(XmlReader.Create(stream), type);
+		}
+
+		/// <summary>
+		/// The first attempt uses the plain serializer, and the fallback adds the subtypes from
+		/// Types.SubTypes. A failed first attempt may already have moved the reader, so the retry
+		/// reads from wherever it stopped.
+		/// </summary>
+		private static object Deserialize(XmlReader reader, Type type)
+		{
+			var xmlSerializer = new System.Xml.Serialization.XmlSerializer(type);
+
+			if (xmlSerializer.CanDeserialize(reader))
+			{
+				try
+				{
+					return xmlSerializer.Deserialize(reader);
+				}
+				catch
+				{
+				}
+			}
+
+			// Reached when CanDeserialize rejects the root element or the first Deserialize
+			// throws. An exception here is not caught.
+			xmlSerializer = new System.Xml.Serialization.XmlSerializer(type, Types.SubTypes(type));
+
+			return xmlSerializer.Deserialize(reader);
+		}
+
+		/// <summary>
+		/// Serializes the specified instance.
+		/// </summary>
+		/// <typeparam name="T">Type of serialized instance.</typeparam>
+		/// <param name="stream">The stream containing the serialized xml.</param>
+		/// <param name="instance">The instance to serialize.</param>
+		public static void Serialize<T>(Stream stream, T instance)
+		{
+			if (stream == null)
+			{
+				throw new ArgumentNullException("stream");
+			}
+
+			// A null instance writes nothing to the stream and throws nothing.
+			if (instance == null)
+			{
+				return;
+			}
+
+			var type = typeof(T);
+
+			// The subtypes are passed as extra types so that derived instances held in members of
+			// base types can be serialized.
+			var xmlSerializer = new System.Xml.Serialization.XmlSerializer(type, Types.SubTypes(type));
+			xmlSerializer.Serialize(stream, instance);
+		}
+
+		/// <summary>
+		/// Serializes the specified instance.
+		/// </summary>
+		/// <param name="stream">The stream containing the serialized xml.</param>
+		/// <param name="instance">The instance to serialize.</param>
+		/// <param name="type">Type of serialized instance.</param>
+		public static void Serialize(Stream stream, object instance, Type type)
+		{
+			// A null stream is not checked here, unlike the generic overload. The XmlWriter is
+			// never flushed or disposed.
+			if (instance != null)
+			{
+				Serialize(XmlWriter.Create(stream), instance, type);
+			}
+		}
+
+		private static void Serialize(XmlWriter writer, object instance, Type type)
+		{
+			if (instance != null)
+			{
+				var xmlSerializer = new System.Xml.Serialization.XmlSerializer(type, Types.SubTypes(type));
+				xmlSerializer.Serialize(writer, instance);
+			}
+		}
+	}
+}

@@ -1,0 +1,99 @@
+using System;
+using System.Linq;
+using System.Windows;
+using System.Windows.Controls;
+using Framework;
+
+namespace Framework.Windows.Controls
+{
+    /// <summary>
+    /// Places children in a fixed number of equal-width columns, round robin, each column stacking
+    /// its children from the top.
+    /// </summary>
+    public class ColumnsPanel : Panel
+    {
+        double width;
+        double?[][] heights;
+
+        /// <summary>
+        /// The column count can be set only once and must be set before the first layout pass.
+        /// </summary>
+        public int ColumnsCount
+        {
+            get
+            {
+                return heights.Return(x => x.Length);
+            }
+            set
+            {
+                if (heights != null)
+                    throw new InvalidOperationException("Nie można zmienić ilości kolumn gdy została już raz ustawiona");
+                heights = new double?[value][];
+            }
+        }
+
+        protected override Size MeasureOverride(Size available)
+        {
+            //Wyzerowanie wysokości
+            for (int i = 0; i < heights.Length; i++)
+            {
+                // The arrays are rebuilt on every measure pass because the number of children may
+                // change.
+                heights[i] = new double?[InternalChildren.Count];
+                for (int indexTemp = 0; indexTemp < heights[i].Length; indexTemp++)
+                {
+                    heights[i][indexTemp] = null;
+                }
+            }
+            //Wygenerowanie wys0kości
+            if (InternalChildren.Count == 0)
+                return Size.Empty;
+            // Infinite width becomes MaxValue, so the width divided per column stays finite.
+            if (Double.IsInfinity(available.Width))
+                available = new Size(Double.MaxValue, available.Height);
+
+            var useExtensionnableWidth = Double.IsNaN(available.Width);
+            if (!useExtensionnableWidth)
+            {
+                width = available.Width / ColumnsCount;
+            }
+            for (int i = 0; i < InternalChildren.Count; i++)
+            {
+                var item = Children[i];
+                item.Measure(available);
+                if (useExtensionnableWidth)
+                {
+                    width = Math.Max(item.DesiredSize.Width, width);
+                }
+                // Child i goes to column i modulo ColumnsCount; with 3 columns, children 0, 3 and
+                // 6 stack in column 0.
+                var tempPosX = i % ColumnsCount;
+                heights[tempPosX][i] = item.DesiredSize.Height;
+            }
+            //Najwyższa kolumna
+            var height = heights.Max(a => a.Sum(b => b.HasValue ? b.Value : 0));
+
+            return new Size(width * ColumnsCount, height);
+        }
+
+        protected override Size ArrangeOverride(Size final)
+        {
+            for (int positionX = 0; positionX < ColumnsCount; positionX++)
+            {
+                double positionY = 0d;
+                for (int indexHeight = 0; indexHeight < heights[positionX].Length; indexHeight++)
+                {
+                    var itemHeight = heights[positionX][indexHeight];
+                    if (itemHeight.HasValue)
+                    {
+                        var rect = new Rect(width * positionX, positionY, width, itemHeight.Value);
+                        InternalChildren[indexHeight].Arrange(rect);
+                        positionY += itemHeight.Value;
+                    }
+                }
+            }
+            // The base Panel arrange returns the final size, which is the size the panel reports.
+            return base.ArrangeOverride(final);
+        }
+    }
+}

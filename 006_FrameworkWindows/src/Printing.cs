@@ -1,0 +1,174 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Documents;
+using System.Windows.Input;
+using Framework.Maths;
+using Framework.Windows.Input;
+
+namespace Framework.Windows
+{
+    /// <summary>
+    /// Prints controls as page images, one image per element, rendered at twice the screen
+    /// resolution and scaled to fit the printable area.
+    /// </summary>
+    public static class Printing
+    {
+        public static ICommand PrintCommand { get; private set; }
+
+        static Printing()
+        {
+            PrintCommand = new RelayCommand(PrintExecute);
+        }
+
+        /// <summary>
+        /// The parameter may be a content control, printed as one page, or an items control, whose
+        /// item containers each become one page.
+        /// </summary>
+        private static void PrintExecute(object parameter)
+        {
+            Print(
+                Helper.GetContentControl(parameter)
+                    .Concat(Helper.GetControlCollection(parameter))
+            );
+        }
+
+        private static void Print(IEnumerable<FrameworkElement> elements)
+        {
+            if (elements == null)
+                throw new ArgumentNullException("elements");
+
+            var printDialog = new System.Windows.Controls.PrintDialog { UserPageRangeEnabled = true };
+            if (printDialog.ShowDialog() != true)
+                return;
+
+            // Each element gets its own slot, so an element with no element child leaves its slot
+            // empty.
+            var images = new System.Windows.Media.ImageSource[elements.Count()];
+            for (int indexTemp = 0; indexTemp < elements.Count(); indexTemp++)
+            {
+                var temp = elements.ElementAt(indexTemp);
+                // Only direct visual children are rendered, and the last element child of each
+                // element is the one kept.
+                for (int tempIndex = 0, tempCount = System.Windows.Media.VisualTreeHelper.GetChildrenCount(temp); tempIndex < tempCount; tempIndex++)
+                {
+                    var tempElement = System.Windows.Media.VisualTreeHelper.GetChild(temp, tempIndex) as FrameworkElement;
+                    if (tempElement != null)
+                    {
+                        // Width, height and DPI are all doubled, so a 300 by 200 control gives a
+                        // 600 by 400 pixel bitmap at 192 DPI, with the same size in
+                        // device-independent units.
+                        var renderBitmap = new System.Windows.Media.Imaging.RenderTargetBitmap((int)tempElement.RenderSize.Width * 2, (int)tempElement.RenderSize.Height * 2, 96d * 2, 96d * 2, System.Windows.Media.PixelFormats.Default);
+                        renderBitmap.Render(tempElement);
+                        images[indexTemp] = renderBitmap; 
+                    }
+                }
+            }
+
+
+
+            var capabilities = printDialog.PrintQueue.GetPrintCapabilities(printDialog.PrintTicket);
+
+            //Zrób ze wszystkich zdjęcia i dopasuj do standardowej wielkości
+
+
+            double scale = 1;
+
+            //Ogólne dane na podstawie wszystkich zdjęć
+            Size baseSize = new Size(images.Min(x => x.Width), images.Min(x => x.Height));
+            // The smallest image size plus the printable origin offset is the base, so one scale,
+            // the smaller of the two page ratios, fits the smallest image on the page.
+            baseSize = new Size(
+                    baseSize.Width + capabilities.PageImageableArea.OriginWidth,
+                    baseSize.Height + capabilities.PageImageableArea.OriginHeight
+                    );
+
+            if (!double.IsNaN(baseSize.Width) && !double.IsNaN(baseSize.Height))
+            {
+                scale = Math.Min(capabilities.PageImageableArea.ExtentWidth / baseSize.Width,
+                    capabilities.PageImageableArea.ExtentHeight / baseSize.Height);
+            }
+            else
+            {
+                if (!double.IsNaN(baseSize.Width))
+                    scale = capabilities.PageImageableArea.ExtentWidth / baseSize.Width;
+                if (!double.IsNaN(baseSize.Height))
+                    scale = capabilities.PageImageableArea.ExtentHeight / baseSize.Height;
+            }
+
+            // The images are wrapped in Image elements and laid out by hand, because they are
+            // never shown in a window and would otherwise have no size when printed.
+            var images2 = new FrameworkElement[elements.Count()];
+            for (int i = 0; i < images.Length; i++)
+            {
+                images2[i] = new System.Windows.Controls.Image
+                {
+                    Source = images[i],
+                    LayoutTransform = new System.Windows.Media.ScaleTransform
+                    {
+                        ScaleX = scale,
+                        ScaleY = scale
+                    },
+                    Margin = new Thickness
+                    {
+                        Top = capabilities.PageImageableArea.OriginHeight,
+                        Left = capabilities.PageImageableArea.OriginWidth
+                    }
+                };
+
+                images2[i].BeginInit();
+                images2[i].EndInit();
+                images2[i].Measure(new Size { Height = double.PositiveInfinity, Width = double.PositiveInfinity });
+                images2[i].Arrange(new Rect(0, 0, images[i].Width - images2[i].Margin.Left, images[i].Height - images2[i].Margin.Top));
+                images2[i].UpdateLayout();
+            }
+
+            Size documentSize = new Size(capabilities.PageImageableArea.ExtentWidth, capabilities.PageImageableArea.ExtentHeight);
+            var Paginator = new FixedDocument();
+            Paginator.DocumentPaginator.PageSize = new Size(documentSize.Width, documentSize.Height);
+
+            for (int i = 0; i < images2.Length; i++)
+            {
+                // A PageTo of zero means the user chose all pages, so every image is printed.
+                if (printDialog.PageRange.PageTo != 0)
+                {
+                    // Page numbers start at one, so image i is page i + 1; images outside the
+                    // chosen range are skipped.
+                    if (new Between(printDialog.PageRange.PageFrom, printDialog.PageRange.PageTo).CompareTo(i + 1) != 0)
+                        continue;
+                }
+                var page = new FixedPage() { Width = documentSize.Width, Height = documentSize.Height };
+                page.Children.Add(images2[i]);
+                var content = new PageContent();
+                ((System.Windows.Markup.IAddChild)content).AddChild(page);
+                Paginator.Pages.Add(content);
+            }
+
+            printDialog.PrintDocument(Paginator.DocumentPaginator, String.Empty);
+        }
+
+        public static class Helper
+        {
+            public static IEnumerable<FrameworkElement> GetContentControl(object target)
+            {
+                var control = target as ContentControl;
+                if (control != null)
+                    yield return control;
+            }
+            public static IEnumerable<FrameworkElement> GetControlCollection(object target)
+            {
+                var control = target as ItemsControl;
+                if (control != null)
+                    for (int i = 0; i < control.Items.Count; i++)
+                    {
+                        // A container is null while its item has not been generated, for example
+                        // when it is virtualised off-screen.
+                        var item = control.ItemContainerGenerator.ContainerFromIndex(i) as FrameworkElement;
+                        yield return item;
+                    }
+            }
+        }
+    }
+}
