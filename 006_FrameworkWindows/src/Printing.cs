@@ -10,6 +10,8 @@ using Framework.Windows.Input;
 
 namespace Framework.Windows
 {
+    using Size = System.Windows.Size;
+
     /// <summary>
     /// Prints controls as page images, one image per element, rendered at twice the screen
     /// resolution and scaled to fit the printable area.
@@ -87,7 +89,7 @@ namespace Framework.Windows
 
             if (!double.IsNaN(baseSize.Width) && !double.IsNaN(baseSize.Height))
             {
-                scale = Math.Min(capabilities.PageImageableArea.ExtentWidth / baseSize.Width,
+                scale = System.Math.Min(capabilities.PageImageableArea.ExtentWidth / baseSize.Width,
                     capabilities.PageImageableArea.ExtentHeight / baseSize.Height);
             }
             else

@@ -66,8 +66,8 @@ namespace Framework.Maths {
 		/// Returns 0 when A and B are both zero instead of dividing by zero.
 		/// </summary>
 		public double PointDistance(Point point) {
-			long a = Math.Abs(C + (A * point.X) + (B * point.Y));
-			double c = Math.Pow((double)((A * A) + (B * B)), 0.5D);
+			long a = System.Math.Abs(C + (A * point.X) + (B * point.Y));
+			double c = System.Math.Pow((double)((A * A) + (B * B)), 0.5D);
 			if (c == 0) return 0;
 			return a/c;
 		}
@@ -87,7 +87,7 @@ namespace Framework.Maths {
 				a /= b;
 				// After dividing by B the line reads a'x + y + C' = 0 with a' = A/B, and moving it
 				// by length along the normal adds length * sqrt(1 + a'^2) to C'.
-				c = c / b + length * Math.Pow(1 + (a*a), 0.5);
+				c = c / b + length * System.Math.Pow(1 + (a*a), 0.5);
 				b = 1;
 				a = a * 1000;
 				b = b * 1000;
@@ -209,7 +209,7 @@ namespace Framework.Maths {
 		public double AngleOnX() {
 			if (A == 0) return 0;
 			if (B == 0) return 90;
-			return Math.Abs(57.29577951308232D * Math.Atan(this.Alfa()));
+			return System.Math.Abs(57.29577951308232D * System.Math.Atan(this.Alfa()));
 		}
 		/// <summary>
 		/// Lines are equal when their coefficients are proportional, so (1,1,1) equals (2,2,2).

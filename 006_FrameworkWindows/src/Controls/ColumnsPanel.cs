@@ -6,6 +6,8 @@ using Framework;
 
 namespace Framework.Windows.Controls
 {
+    using Size = System.Windows.Size;
+
     /// <summary>
     /// Places children in a fixed number of equal-width columns, round robin, each column stacking
     /// its children from the top.
@@ -63,7 +65,7 @@ namespace Framework.Windows.Controls
                 item.Measure(available);
                 if (useExtensionnableWidth)
                 {
-                    width = Math.Max(item.DesiredSize.Width, width);
+                    width = System.Math.Max(item.DesiredSize.Width, width);
                 }
                 // Child i goes to column i modulo ColumnsCount; with 3 columns, children 0, 3 and
                 // 6 stack in column 0.

@@ -13,7 +13,7 @@ namespace Framework.Windows.Interactivity
     /// </summary>
     public class TextBoxFilterListBoxBehavior : TargetedTriggerAction<TextBox>
     {
-        private TextBox AssociatedTextBox { get { return AssociatedObject; } }
+        private TextBox AssociatedTextBox { get { return (TextBox)AssociatedObject; } }
 
         protected override void Invoke(object parameter)
         {

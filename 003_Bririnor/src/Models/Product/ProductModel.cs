@@ -25,7 +25,7 @@ namespace Bririnor.Models.Product
         {
             get
             {
-                return (ProductType)this.Id.BlockB();
+                return (ProductType)Guids.BlockB(this.Id);
             }
             // The setter ignores its value. Assigning TypeId never changes the product type.
             set

@@ -2,10 +2,7 @@ using Framework.Collections.Specialized;
 using Framework.Maths;
 using Framework.Maths.Models;
 using Bririnor.Models.Doors.Project;
-using Bririnor.Models.Customer;
-using Bririnor.Models.Offer;
 using Bririnor.Models.Product;
-using Bririnor.Models.Project;
 
 /// <summary>
 /// AssemblyModel.cs

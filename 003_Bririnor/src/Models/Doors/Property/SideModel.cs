@@ -1,4 +1,3 @@
-using Framework.Serialization;
 
 namespace Bririnor.Models.Doors.Property {
 	/// <summary>

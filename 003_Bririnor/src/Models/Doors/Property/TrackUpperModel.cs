@@ -1,5 +1,4 @@
 using Bririnor.Models.Product;
-using Framework.Serialization;
 
 namespace Bririnor.Models.Doors.Property {
 	/// <summary>
