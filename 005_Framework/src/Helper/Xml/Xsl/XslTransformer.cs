@@ -72,15 +72,15 @@ namespace Framework.Helper.Xml.Xsl
 
 					using (var reader = XmlReader.Create(inputStream))
 					{
-						using (var writer = XmlWriter.Create(outputStream))
+						using (var writer = XmlWriter.Create(outputStream, xslTransform.OutputSettings))
 						{
 							xslTransform.Transform(reader, new XsltArgumentList(), writer);
 						}
 					}
 				}
 
-				// Encoding and output method are read from the template's xsl:output settings, and
-				// they are only reliable after Transform has run.
+				// Encoding and output method are read from the template's xsl:output settings, the
+				// same settings the output writer was created with.
 				code = xslTransform.OutputSettings.Encoding.WebName;
 
 
