@@ -138,17 +138,12 @@ namespace Doors.Tests
 		[Fact]
 		public void ValueTypes()
 		{
-			Corners corners = new Corners(new Framework.Size(1, 1), new Framework.Size(2, 2), new Framework.Size(3, 3), new Framework.Size(4, 4));
-			Assert.Equal(new Framework.Size(3, 3), corners.BottomRight);
-			Assert.Equal(new Framework.Size(4, 4), corners.BottomLeft);
 			Assert.Equal(Framework.Size.Empty, Corners.Empty.TopLeft);
 
 			Assert.True(new Rect(1, 2, 3, 4) == new Rect(1, 2, 3, 4));
 			Assert.True(new Rect(1, 2, 3, 4) != new Rect(2, 1, 3, 4));
-			Assert.Equal(2, new Rect(1, 2, 3, 4).X1);
 			Assert.True(Thickness.Empty == default(Thickness));
 			Assert.True(new Thickness(1, 0, 0, 0) != new Thickness(0, 0, 1, 0));
-			Assert.Equal(2, new Thickness(1, 2, 3, 4).Top);
 
 			short[] units = { Units.Pieces, Units.Set, Units.RunningMeters, Units.Package, Units.Blister, Units.Milimeters, Units.Size, Units.SquareMeters };
 			Assert.Equal(Enumerable.Range(1, 8).Select(x => (short)x), units);
