@@ -22,6 +22,7 @@ namespace Example
 			bool isClosed;
 			Domain.ToDomain(Straights.ToSections(lines).Select(section => new Edge(new Node(section.PointA), new Node(section.PointB))), out isClosed);
 			Console.WriteLine("Closed ring: " + isClosed);
+			Console.WriteLine("Direction of its diagonal: {0:0.##} degrees", Bririnor.Maths.Section.Angle(outline[0], outline[2]));
 
 			// A catalogue id carries its product type.
 			Guid screw = Catalogue.Screw63per32;

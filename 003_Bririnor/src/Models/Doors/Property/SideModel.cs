@@ -1,4 +1,3 @@
-
 namespace Bririnor.Models.Doors.Property {
 	/// <summary>
 	/// One selectable door-side option. Side is nullable, so an entry can carry no side at all.

@@ -1,4 +1,3 @@
-
 namespace Bririnor.Models.Doors.Property {
 	/// <summary>
 	/// One sliding-door option: the size of a single leaf and how many doors share it.
