@@ -26,7 +26,7 @@ namespace Doors.Tests
 		public void StraightThroughTwoPointsCrossesMeasuresAndMoves()
 		{
 			Straight diagonal = Straight.ToStraight(new Point(0, 0), new Point(2, 4));
-			Assert.Equal(new[] { 4L, -2L, 0L }, new[] { diagonal.A, diagonal.B, diagonal.C });
+			Assert.Equal(new[] { -4L, 2L, 0L }, new[] { diagonal.A, diagonal.B, diagonal.C });
 
 			Straight rising = Straight.ToStraight(new Point(0, 0), new Point(1, 1));
 			Straight falling = Straight.ToStraight(new Point(0, 4), new Point(4, 0));
@@ -47,6 +47,7 @@ namespace Doors.Tests
 
 			Assert.True(new Straight(1, 1, 1) == new Straight(2, 2, 2));
 			Assert.True(new Straight(1, 1, 1) != new Straight(1, 1, 2));
+			Assert.Single(new HashSet<Straight> { new Straight(1, 1, 1), new Straight(2, 2, 2) });
 		}
 
 		[Fact]
@@ -58,6 +59,8 @@ namespace Doors.Tests
 			Assert.Null(vertical.OnY(1));
 			Assert.Null(horizontal.OnX(1));
 			Assert.Equal(3, vertical.OnX(100));
+			Assert.True(vertical.Transform(2, 3).PointOn(new Point(6, 0)));
+			Assert.True(horizontal.Transform(2, 3).PointOn(new Point(0, 15)));
 			Assert.Equal(0, new Straight(0, 0, 5).PointDistance(new Point(1, 1)));
 			Assert.True(double.IsInfinity(vertical.Alfa()));
 			Assert.Equal(90, vertical.AngleOnX());

@@ -21,7 +21,8 @@ namespace Framework.Maths {
 			if (pointA.X == pointB.X) {
 				c = -pointA.X;
 			} else {
-				// Example: (0,0) and (2,4) give A = 4, B = -2, C = 0, i.e. 4x - 2y = 0.
+				// Example: (0,0) and (2,4) give A = 4, B = -2, C = 0, i.e. 4x - 2y = 0, which the
+				// constructor stores as -4x + 2y = 0.
 				a = pointB.Y - pointA.Y;
 				b = -(pointB.X - pointA.X);
 				c = -(pointA.X * a)-(pointA.Y * b);
@@ -32,13 +33,13 @@ namespace Framework.Maths {
 			_a = a;
 			_b = b;
 			_c = c;
-			// Single.IsNegativeInfinity never holds for a long, so both sign flips are skipped and
-			// the coefficients are kept as given.
-			if (_b == 0 && Single.IsNegativeInfinity(_a)) {
+			// A negative B, or a negative A when B is zero, flips all signs, so one line is always
+			// stored with the same signs.
+			if (_b == 0 && _a < 0) {
 				_a = -_a;
 				_c = -_c;
 			}
-			if (Single.IsNegativeInfinity(_b)) {
+			if (_b < 0) {
 				_a = -_a;
 				_b = -_b;
 				_c = -_c;
@@ -193,8 +194,9 @@ namespace Framework.Maths {
 			double a = A;
 			double b = B;
 			double c = C;
-			// Axis-parallel lines are returned unchanged.
-			if (A == 0 || B == 0) return this;
+			// Axis-parallel lines keep A and B, and only their offset scales along the axis.
+			if (B == 0) return new Straight(A, B, (long)(c * scaleX));
+			if (A == 0) return new Straight(A, B, (long)(c * scaleY));
 			return new Straight((long)(a * scaleY), (long)(b * scaleX), (long)(c * scaleX * scaleY));
 		}
 		public Straight Move(Point point) {
@@ -230,11 +232,16 @@ namespace Framework.Maths {
 			return String.Format("{0}x + {1}y + {2} = 0", _a, _b, _c);
 		}
 		/// <summary>
-		/// The hash uses the raw coefficients, so lines that are Equal but scaled differently
-		/// usually hash differently.
+		/// The hash uses the coefficients divided by their greatest common divisor, without sign,
+		/// so lines that are Equal but scaled differently hash alike.
 		/// </summary>
 		public override int GetHashCode() {
-			return A.GetHashCode() ^ B.GetHashCode() ^ C.GetHashCode();
+			long d = GreatestCommonDivisor(GreatestCommonDivisor(A, B), C);
+			if (d == 0) return 0;
+			return System.Math.Abs(A / d).GetHashCode() ^ System.Math.Abs(B / d).GetHashCode() ^ System.Math.Abs(C / d).GetHashCode();
+		}
+		static long GreatestCommonDivisor(long a, long b) {
+			return b == 0 ? System.Math.Abs(a) : GreatestCommonDivisor(b, a % b);
 		}
 	}
 
