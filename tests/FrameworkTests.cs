@@ -24,6 +24,8 @@ namespace Doors.Tests
 		public class Shape
 		{
 			public string Name { get; set; }
+
+			public Shape Inner { get; set; }
 		}
 
 		public class Circle : Shape
@@ -155,6 +157,19 @@ namespace Doors.Tests
 
 			using (MemoryStream stream = new MemoryStream())
 			{
+				Framework.Helper.Xml.XmlSerializer.Serialize(stream, new Shape { Name = "obraz", Inner = shape });
+				stream.Position = 0;
+				Shape outer = Framework.Helper.Xml.XmlSerializer.Deserialize<Shape>(stream);
+				Assert.Equal("obraz", outer.Name);
+				Assert.Equal(3, Assert.IsType<Circle>(outer.Inner).Radius);
+			}
+
+			using (MemoryStream stream = new MemoryStream())
+			{
+				int dynamicAssemblies = AppDomain.CurrentDomain.GetAssemblies().Count(assembly => assembly.IsDynamic);
+				Framework.Helper.Xml.XmlSerializer.Serialize(stream, shape);
+				Assert.Equal(dynamicAssemblies, AppDomain.CurrentDomain.GetAssemblies().Count(assembly => assembly.IsDynamic));
+				stream.SetLength(0);
 				Framework.Helper.Xml.XmlSerializer.Serialize<Drawing>(stream, null);
 				Assert.Equal(0, stream.Length);
 				Assert.Throws<ArgumentNullException>(() => Framework.Helper.Xml.XmlSerializer.Serialize(null, shape));
@@ -165,15 +180,16 @@ namespace Doors.Tests
 		[InlineData("xml", "text/xml", "<name>koło</name>")]
 		[InlineData("html", "text/html", "<b>koło</b>")]
 		[InlineData("text", "text/plain", "koło 3")]
+		[InlineData("", "text/xml", "<name>koło</name>")]
 		public void XslTransformsAnInstance(string method, string type, string expected)
 		{
-			string body = method == "xml" ? "<name><xsl:value-of select=\"Name\"/></name>"
-				: method == "html" ? "<b><xsl:value-of select=\"Name\"/></b>"
-				: "<xsl:value-of select=\"Name\"/><xsl:text> </xsl:text><xsl:value-of select=\"Radius\"/>";
+			string body = method == "html" ? "<b><xsl:value-of select=\"Name\"/></b>"
+				: method == "text" ? "<xsl:value-of select=\"Name\"/><xsl:text> </xsl:text><xsl:value-of select=\"Radius\"/>"
+				: "<name><xsl:value-of select=\"Name\"/></name>";
 			string template = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".xslt");
 			File.WriteAllText(template,
 				"<xsl:stylesheet version=\"1.0\" xmlns:xsl=\"http://www.w3.org/1999/XSL/Transform\">" +
-				"<xsl:output method=\"" + method + "\" encoding=\"utf-8\" omit-xml-declaration=\"yes\"/>" +
+				"<xsl:output " + (method == "" ? "" : "method=\"" + method + "\" ") + "encoding=\"utf-8\" omit-xml-declaration=\"yes\"/>" +
 				"<xsl:template match=\"/Circle\">" + body + "</xsl:template></xsl:stylesheet>");
 			try
 			{
@@ -211,7 +227,7 @@ namespace Doors.Tests
 			Assert.Equal("c", doors.After("b"));
 			Assert.Equal("d", doors.After("a", x => x != "b" && x != "c"));
 			Assert.Null(doors.After("d"));
-			Assert.Equal("a", doors.After("x"));
+			Assert.Null(doors.After("x"));
 			Assert.Equal("a", doors.Before("b"));
 			Assert.Null(doors.Before("x"));
 			Assert.Throws<ArgumentNullException>(() => doors.Before(null));

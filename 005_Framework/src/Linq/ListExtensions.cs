@@ -33,10 +33,9 @@ namespace Framework.Linq
             // checked, so a null list fails later at IndexOf.
             if (item == null) { throw new ArgumentNullException("item"); }
 
-            // If item is absent, IndexOf returns -1 and the scan starts at 0, so the first match
-            // in the whole list comes back. With duplicates, only the first occurrence counts as
-            // the starting point.
-            for (int i = list.IndexOf(item) + 1; i < list.Count; i++)
+            // If item is absent, IndexOf returns -1, i starts at 0 and the loop never runs, as in
+            // Before. With duplicates, only the first occurrence counts as the starting point.
+            for (int i = list.IndexOf(item) + 1; i > 0 && i < list.Count; i++)
             {
                 if (searchCondition(list[i])) { return list[i]; }
             }
@@ -68,8 +67,7 @@ namespace Framework.Linq
             // A null item is rejected here too, while a null list only fails at IndexOf.
             if (item == null) { throw new ArgumentNullException("item"); }
 
-            // An absent item gives IndexOf -1, so i starts at -2 and the loop never runs, unlike
-            // After, which scans the whole list.
+            // An absent item gives IndexOf -1, so i starts at -2 and the loop never runs.
             for (int i = list.IndexOf(item) - 1; i >= 0; i--)
             {
                 if (searchCondition(list[i])) { return list[i]; }

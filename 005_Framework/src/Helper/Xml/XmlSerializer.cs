@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Concurrent;
 using System.IO;
 using System.Xml;
 using System.Xml.Serialization;
@@ -10,6 +11,13 @@ namespace Framework.Helper.Xml
 	/// </summary>
 	public static class XmlSerializer
 	{
+		/// <summary>
+		/// Serializers built with extra types are not cached by the framework, so they are kept here,
+		/// one for each type and number of its subtypes found so far.
+		/// </summary>
+		private static readonly ConcurrentDictionary<Tuple<Type, int>, System.Xml.Serialization.XmlSerializer> serializers =
+			new ConcurrentDictionary<Tuple<Type, int>, System.Xml.Serialization.XmlSerializer>();
+
 		/// <summary>
 		/// Deserializes the specified input.
 		/// </summary>
@@ -39,11 +47,13 @@ namespace Framework.Helper.Xml
 
 		/// <summary>
 		/// The first attempt uses the plain serializer, and the fallback adds the subtypes from
-		/// Types.SubTypes. A failed first attempt may already have moved the reader, so the retry
-		/// reads from wherever it stopped.
+		/// Types.SubTypes. The document is loaded once, so the retry reads it again from the start.
 		/// </summary>
 		private static object Deserialize(XmlReader reader, Type type)
 		{
+			var document = new XmlDocument { PreserveWhitespace = true };
+			document.Load(reader);
+			reader = new XmlNodeReader(document);
 			var xmlSerializer = new System.Xml.Serialization.XmlSerializer(type);
 
 			if (xmlSerializer.CanDeserialize(reader))
@@ -59,9 +69,10 @@ namespace Framework.Helper.Xml
 
 			// Reached when CanDeserialize rejects the root element or the first Deserialize
 			// throws. An exception here is not caught.
-			xmlSerializer = new System.Xml.Serialization.XmlSerializer(type, Types.SubTypes(type));
+			var subTypes = Types.SubTypes(type);
+			xmlSerializer = serializers.GetOrAdd(Tuple.Create(type, subTypes.Length), key => new System.Xml.Serialization.XmlSerializer(type, subTypes));
 
-			return xmlSerializer.Deserialize(reader);
+			return xmlSerializer.Deserialize(new XmlNodeReader(document));
 		}
 
 		/// <summary>
@@ -87,7 +98,8 @@ namespace Framework.Helper.Xml
 
 			// The subtypes are passed as extra types so that derived instances held in members of
 			// base types can be serialized.
-			var xmlSerializer = new System.Xml.Serialization.XmlSerializer(type, Types.SubTypes(type));
+			var subTypes = Types.SubTypes(type);
+			var xmlSerializer = serializers.GetOrAdd(Tuple.Create(type, subTypes.Length), key => new System.Xml.Serialization.XmlSerializer(type, subTypes));
 			xmlSerializer.Serialize(stream, instance);
 		}
 
@@ -111,7 +123,8 @@ namespace Framework.Helper.Xml
 		{
 			if (instance != null)
 			{
-				var xmlSerializer = new System.Xml.Serialization.XmlSerializer(type, Types.SubTypes(type));
+				var subTypes = Types.SubTypes(type);
+				var xmlSerializer = serializers.GetOrAdd(Tuple.Create(type, subTypes.Length), key => new System.Xml.Serialization.XmlSerializer(type, subTypes));
 				xmlSerializer.Serialize(writer, instance);
 			}
 		}

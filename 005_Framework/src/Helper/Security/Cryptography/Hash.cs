@@ -27,7 +27,8 @@ namespace Framework.Helper.Security.Cryptography
 		/// <returns></returns>
 		public static string Md5Bytes(byte[] bytesToHash)
 		{
-			byte[] hashBytes = MD5.Create().ComputeHash(bytesToHash);
+			byte[] hashBytes;
+			using (var md5 = MD5.Create()) hashBytes = md5.ComputeHash(bytesToHash);
 			StringBuilder sb = new StringBuilder();
 
 			for (int i = 0; i < hashBytes.Length; i++)
@@ -47,7 +48,8 @@ namespace Framework.Helper.Security.Cryptography
 		{
 			// Encoding.Default is the machine's ANSI code page, so non-ASCII input can hash
 			// differently from Md5Bytes(string) and across machines.
-			byte[] hashBytes = MD5.Create().ComputeHash(Encoding.Default.GetBytes(input));
+			byte[] hashBytes;
+			using (var md5 = MD5.Create()) hashBytes = md5.ComputeHash(Encoding.Default.GetBytes(input));
 
 			//get hex
 			StringBuilder sb = new System.Text.StringBuilder();

@@ -57,6 +57,8 @@ namespace Framework.Helper.Xml.Xsl
 			// includes.
 			xslTransform.Load(this.template, new XsltSettings { EnableScript = true }, new XmlUrlResolver());
 
+			XmlOutputMethod outputMethod;
+
 			using (var outputStream = new MemoryStream())
 			{
 				using (var inputStream = new MemoryStream())
@@ -75,16 +77,18 @@ namespace Framework.Helper.Xml.Xsl
 						using (var writer = XmlWriter.Create(outputStream, xslTransform.OutputSettings))
 						{
 							xslTransform.Transform(reader, new XsltArgumentList(), writer);
+							outputMethod = writer.Settings.OutputMethod;
 						}
 					}
 				}
 
-				// Encoding and output method are read from the template's xsl:output settings, the
-				// same settings the output writer was created with.
+				// Encoding is read from the template's xsl:output settings, the same settings the
+				// output writer was created with; the output method is the writer's, which resolves
+				// the template's AutoDetect to xml or html.
 				code = xslTransform.OutputSettings.Encoding.WebName;
 
 
-				switch (xslTransform.OutputSettings.OutputMethod)
+				switch (outputMethod)
 				{
 					case XmlOutputMethod.Html:
 						{
@@ -103,7 +107,7 @@ namespace Framework.Helper.Xml.Xsl
 						}
 					default:
 						{
-							// Reached for XmlOutputMethod.AutoDetect or any other unlisted value.
+							// Reached for any unlisted value.
 							throw new InvalidOperationException();
 						}
 				}
