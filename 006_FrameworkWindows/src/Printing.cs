@@ -47,7 +47,7 @@ namespace Framework.Windows
                 return;
 
             // Each element gets its own slot, so an element with no element child leaves its slot
-            // empty.
+            // empty; empty slots are dropped after the loop.
             var images = new System.Windows.Media.ImageSource[elements.Count()];
             for (int indexTemp = 0; indexTemp < elements.Count(); indexTemp++)
             {
@@ -68,6 +68,9 @@ namespace Framework.Windows
                     }
                 }
             }
+            images = images.Where(x => x != null).ToArray();
+            if (images.Length == 0)
+                return;
 
 
 
@@ -79,9 +82,9 @@ namespace Framework.Windows
             double scale = 1;
 
             //Ogólne dane na podstawie wszystkich zdjęć
-            Size baseSize = new Size(images.Min(x => x.Width), images.Min(x => x.Height));
-            // The smallest image size plus the printable origin offset is the base, so one scale,
-            // the smaller of the two page ratios, fits the smallest image on the page.
+            Size baseSize = new Size(images.Max(x => x.Width), images.Max(x => x.Height));
+            // The largest image size plus the printable origin offset is the base, so one scale,
+            // the smaller of the two page ratios, fits every image on the page.
             baseSize = new Size(
                     baseSize.Width + capabilities.PageImageableArea.OriginWidth,
                     baseSize.Height + capabilities.PageImageableArea.OriginHeight
@@ -102,7 +105,7 @@ namespace Framework.Windows
 
             // The images are wrapped in Image elements and laid out by hand, because they are
             // never shown in a window and would otherwise have no size when printed.
-            var images2 = new FrameworkElement[elements.Count()];
+            var images2 = new FrameworkElement[images.Length];
             for (int i = 0; i < images.Length; i++)
             {
                 images2[i] = new System.Windows.Controls.Image
@@ -166,9 +169,10 @@ namespace Framework.Windows
                     for (int i = 0; i < control.Items.Count; i++)
                     {
                         // A container is null while its item has not been generated, for example
-                        // when it is virtualised off-screen.
+                        // when it is virtualised off-screen, and such an item is skipped.
                         var item = control.ItemContainerGenerator.ContainerFromIndex(i) as FrameworkElement;
-                        yield return item;
+                        if (item != null)
+                            yield return item;
                     }
             }
         }

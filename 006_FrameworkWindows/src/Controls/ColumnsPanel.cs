@@ -50,19 +50,25 @@ namespace Framework.Windows.Controls
             //Wygenerowanie wys0kości
             if (InternalChildren.Count == 0)
                 return Size.Empty;
-            // Infinite width becomes MaxValue, so the width divided per column stays finite.
-            if (Double.IsInfinity(available.Width))
+            // Infinite width becomes MaxValue for measuring, and the column width then comes from
+            // the widest child.
+            var useExtensionnableWidth = Double.IsInfinity(available.Width);
+            if (useExtensionnableWidth)
                 available = new Size(Double.MaxValue, available.Height);
 
-            var useExtensionnableWidth = Double.IsNaN(available.Width);
             if (!useExtensionnableWidth)
             {
                 width = available.Width / ColumnsCount;
             }
+            else
+            {
+                width = 0;
+            }
             for (int i = 0; i < InternalChildren.Count; i++)
             {
                 var item = Children[i];
-                item.Measure(available);
+                // A child is measured in the width of the column it is arranged in.
+                item.Measure(useExtensionnableWidth ? available : new Size(width, available.Height));
                 if (useExtensionnableWidth)
                 {
                     width = System.Math.Max(item.DesiredSize.Width, width);

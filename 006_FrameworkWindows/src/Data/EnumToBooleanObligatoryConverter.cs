@@ -41,11 +41,11 @@ namespace Framework.Windows.Data
                     }
                     else
                     {
-                        // A false value returns the first member that differs from the parameter,
-                        // which here must be an Orientation.
-                        foreach (Framework.Maths.Models.Orientation item in Enum.GetValues(targetType))
+                        // A false value returns the first member whose text differs from the
+                        // parameter's, compared as in Convert.
+                        foreach (object item in Enum.GetValues(targetType))
                         {
-                            if (item != (Framework.Maths.Models.Orientation)param)
+                            if (!String.Equals(item.ToString(), param.ToString(), StringComparison.InvariantCultureIgnoreCase))
                             {
                                 return item;
                             }
