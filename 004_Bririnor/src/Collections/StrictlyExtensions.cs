@@ -19,33 +19,35 @@ namespace Bririnor.Collections
             {
                 throw new ArgumentNullException("list2");
             }
-            IEnumerator<T> enumerator = list1.GetEnumerator();
-            IEnumerator<T> enumerator2 = list2.GetEnumerator();
-            bool hasFirst;
-            bool hasSecond;
-            while (true)
+            using (IEnumerator<T> enumerator = list1.GetEnumerator())
+            using (IEnumerator<T> enumerator2 = list2.GetEnumerator())
             {
-                // Both enumerators advance every round, so at the end a length mismatch shows as
-                // hasFirst != hasSecond.
-                hasFirst = enumerator.MoveNext();
-                hasSecond = enumerator2.MoveNext();
-                if (!hasFirst)
+                bool hasFirst;
+                bool hasSecond;
+                while (true)
                 {
-                    break;
-                }
-                if (hasSecond)
-                {
-                    if (!object.Equals(enumerator.Current, enumerator2.Current))
+                    // Both enumerators advance every round, so at the end a length mismatch shows as
+                    // hasFirst != hasSecond.
+                    hasFirst = enumerator.MoveNext();
+                    hasSecond = enumerator2.MoveNext();
+                    if (!hasFirst)
                     {
-                        return false;
+                        break;
+                    }
+                    if (hasSecond)
+                    {
+                        if (!object.Equals(enumerator.Current, enumerator2.Current))
+                        {
+                            return false;
+                        }
+                    }
+                    else
+                    {
+                        break;
                     }
                 }
-                else
-                {
-                    break;
-                }
+                return hasFirst == hasSecond;
             }
-            return hasFirst == hasSecond;
         }
     }
 }
