@@ -240,7 +240,7 @@ namespace Framework.Maths {
 			if (d == 0) return 0;
 			return System.Math.Abs(A / d).GetHashCode() ^ System.Math.Abs(B / d).GetHashCode() ^ System.Math.Abs(C / d).GetHashCode();
 		}
-		static long GreatestCommonDivisor(long a, long b) {
+		private static long GreatestCommonDivisor(long a, long b) {
 			return b == 0 ? System.Math.Abs(a) : GreatestCommonDivisor(b, a % b);
 		}
 	}

@@ -96,8 +96,8 @@ namespace Framework.Helper.Xml
 
 			var type = typeof(T);
 
-			// The subtypes are passed as extra types so that derived instances held in members of
-			// base types can be serialized.
+			// The subtypes of T are passed as extra types so that derived instances, as the root or
+			// held in members typed T, can be serialized.
 			var subTypes = Types.SubTypes(type);
 			var xmlSerializer = serializers.GetOrAdd(Tuple.Create(type, subTypes.Length), key => new System.Xml.Serialization.XmlSerializer(type, subTypes));
 			xmlSerializer.Serialize(stream, instance);
