@@ -49,22 +49,22 @@ namespace Framework.Windows
             // Each element gets its own slot, so an element with no element child leaves its slot
             // empty; empty slots are dropped after the loop.
             var images = new System.Windows.Media.ImageSource[elements.Count()];
-            for (int indexTemp = 0; indexTemp < elements.Count(); indexTemp++)
+            for (int index = 0; index < elements.Count(); index++)
             {
-                var temp = elements.ElementAt(indexTemp);
+                var element = elements.ElementAt(index);
                 // Only direct visual children are rendered, and the last element child of each
                 // element is the one kept.
-                for (int tempIndex = 0, tempCount = System.Windows.Media.VisualTreeHelper.GetChildrenCount(temp); tempIndex < tempCount; tempIndex++)
+                for (int childIndex = 0, childCount = System.Windows.Media.VisualTreeHelper.GetChildrenCount(element); childIndex < childCount; childIndex++)
                 {
-                    var tempElement = System.Windows.Media.VisualTreeHelper.GetChild(temp, tempIndex) as FrameworkElement;
-                    if (tempElement != null)
+                    var child = System.Windows.Media.VisualTreeHelper.GetChild(element, childIndex) as FrameworkElement;
+                    if (child != null)
                     {
                         // Width, height and DPI are all doubled, so a 300 by 200 control gives a
                         // 600 by 400 pixel bitmap at 192 DPI, with the same size in
                         // device-independent units.
-                        var renderBitmap = new System.Windows.Media.Imaging.RenderTargetBitmap((int)tempElement.RenderSize.Width * 2, (int)tempElement.RenderSize.Height * 2, 96d * 2, 96d * 2, System.Windows.Media.PixelFormats.Default);
-                        renderBitmap.Render(tempElement);
-                        images[indexTemp] = renderBitmap; 
+                        var renderBitmap = new System.Windows.Media.Imaging.RenderTargetBitmap((int)child.RenderSize.Width * 2, (int)child.RenderSize.Height * 2, 96d * 2, 96d * 2, System.Windows.Media.PixelFormats.Default);
+                        renderBitmap.Render(child);
+                        images[index] = renderBitmap; 
                     }
                 }
             }
@@ -105,10 +105,10 @@ namespace Framework.Windows
 
             // The images are wrapped in Image elements and laid out by hand, because they are
             // never shown in a window and would otherwise have no size when printed.
-            var images2 = new FrameworkElement[images.Length];
+            var imageElements = new FrameworkElement[images.Length];
             for (int i = 0; i < images.Length; i++)
             {
-                images2[i] = new System.Windows.Controls.Image
+                imageElements[i] = new System.Windows.Controls.Image
                 {
                     Source = images[i],
                     LayoutTransform = new System.Windows.Media.ScaleTransform
@@ -123,18 +123,18 @@ namespace Framework.Windows
                     }
                 };
 
-                images2[i].BeginInit();
-                images2[i].EndInit();
-                images2[i].Measure(new Size { Height = double.PositiveInfinity, Width = double.PositiveInfinity });
-                images2[i].Arrange(new Rect(0, 0, images[i].Width - images2[i].Margin.Left, images[i].Height - images2[i].Margin.Top));
-                images2[i].UpdateLayout();
+                imageElements[i].BeginInit();
+                imageElements[i].EndInit();
+                imageElements[i].Measure(new Size { Height = double.PositiveInfinity, Width = double.PositiveInfinity });
+                imageElements[i].Arrange(new Rect(0, 0, images[i].Width - imageElements[i].Margin.Left, images[i].Height - imageElements[i].Margin.Top));
+                imageElements[i].UpdateLayout();
             }
 
             Size documentSize = new Size(capabilities.PageImageableArea.ExtentWidth, capabilities.PageImageableArea.ExtentHeight);
-            var Paginator = new FixedDocument();
-            Paginator.DocumentPaginator.PageSize = new Size(documentSize.Width, documentSize.Height);
+            var document = new FixedDocument();
+            document.DocumentPaginator.PageSize = new Size(documentSize.Width, documentSize.Height);
 
-            for (int i = 0; i < images2.Length; i++)
+            for (int i = 0; i < imageElements.Length; i++)
             {
                 // A PageTo of zero means the user chose all pages, so every image is printed.
                 if (printDialog.PageRange.PageTo != 0)
@@ -145,13 +145,13 @@ namespace Framework.Windows
                         continue;
                 }
                 var page = new FixedPage() { Width = documentSize.Width, Height = documentSize.Height };
-                page.Children.Add(images2[i]);
+                page.Children.Add(imageElements[i]);
                 var content = new PageContent();
                 ((System.Windows.Markup.IAddChild)content).AddChild(page);
-                Paginator.Pages.Add(content);
+                document.Pages.Add(content);
             }
 
-            printDialog.PrintDocument(Paginator.DocumentPaginator, String.Empty);
+            printDialog.PrintDocument(document.DocumentPaginator, String.Empty);
         }
 
         public static class Helper

@@ -212,7 +212,7 @@ namespace Framework.Maths {
         /// <param name="points">Punkty, które mają tworzyć Obszar.</param>
         public Domain(System.Collections.Generic.IEnumerable<Point> points) {
             if (points == null) { throw new ArgumentNullException("points"); }
-            this.InterlanPoints.AddRange(points);
+            this.InternalPoints.AddRange(points);
         }
 
         #endregion Constructors
@@ -229,7 +229,7 @@ namespace Framework.Maths {
             }
         }
 
-        private PointCollection InterlanPoints {
+        private PointCollection InternalPoints {
             get {
                 return points ?? (points = new PointCollection());
             }
@@ -245,7 +245,7 @@ namespace Framework.Maths {
         /// <returns>Zwraca sformatowany tekst reprezentujący wystąpienie.</returns>
         public override string ToString() {
             System.Text.StringBuilder output = new System.Text.StringBuilder();
-            foreach (Point point in this.InterlanPoints) {
+            foreach (Point point in this.InternalPoints) {
                 output.AppendFormat(" {0} ", point);
             }
             return output.ToString();

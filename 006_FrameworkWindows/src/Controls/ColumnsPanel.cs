@@ -42,21 +42,21 @@ namespace Framework.Windows.Controls
                 // The arrays are rebuilt on every measure pass because the number of children may
                 // change.
                 heights[i] = new double?[InternalChildren.Count];
-                for (int indexTemp = 0; indexTemp < heights[i].Length; indexTemp++)
+                for (int index = 0; index < heights[i].Length; index++)
                 {
-                    heights[i][indexTemp] = null;
+                    heights[i][index] = null;
                 }
             }
-            //Wygenerowanie wys0kości
+            //Wygenerowanie wysokości
             if (InternalChildren.Count == 0)
                 return Size.Empty;
             // Infinite width becomes MaxValue for measuring, and the column width then comes from
             // the widest child.
-            var useExtensionnableWidth = Double.IsInfinity(available.Width);
-            if (useExtensionnableWidth)
+            var infiniteWidth = Double.IsInfinity(available.Width);
+            if (infiniteWidth)
                 available = new Size(Double.MaxValue, available.Height);
 
-            if (!useExtensionnableWidth)
+            if (!infiniteWidth)
             {
                 width = available.Width / ColumnsCount;
             }
@@ -68,15 +68,15 @@ namespace Framework.Windows.Controls
             {
                 var item = Children[i];
                 // A child is measured in the width of the column it is arranged in.
-                item.Measure(useExtensionnableWidth ? available : new Size(width, available.Height));
-                if (useExtensionnableWidth)
+                item.Measure(infiniteWidth ? available : new Size(width, available.Height));
+                if (infiniteWidth)
                 {
                     width = System.Math.Max(item.DesiredSize.Width, width);
                 }
                 // Child i goes to column i modulo ColumnsCount; with 3 columns, children 0, 3 and
                 // 6 stack in column 0.
-                var tempPosX = i % ColumnsCount;
-                heights[tempPosX][i] = item.DesiredSize.Height;
+                var column = i % ColumnsCount;
+                heights[column][i] = item.DesiredSize.Height;
             }
             //Najwyższa kolumna
             var height = heights.Max(a => a.Sum(b => b.HasValue ? b.Value : 0));

@@ -12,17 +12,17 @@ namespace Framework.Windows.Data
     {
         public object Convert(object value, Type target, object match, CultureInfo culture)
         {
-            var val =
+            var valueGuid =
                 value != null ?
                 ((value is Guid) ? (Guid?)value : throw new ArgumentException("", "value"))
                 : (Guid?)null
                 ;
-            var mat =
+            var matchGuid =
                 match != null ?
                 ((match is Guid) ? (Guid?)match : throw new ArgumentException("", "value"))
                 : (Guid?)null
                 ;
-            return object.Equals(val, mat);
+            return object.Equals(valueGuid, matchGuid);
         }
 
         public object ConvertBack(object value, Type target, object match, CultureInfo culture)
@@ -59,10 +59,10 @@ namespace Framework.Windows.Data
                 throw new ArgumentNullException("value");
             if (match == null)
                 throw new ArgumentNullException("value");
-            var tempValue = converter.ConvertBack(value, target, match, culture);
+            var result = converter.ConvertBack(value, target, match, culture);
             // A null result from unchecking is returned as Guid.Empty, so a non-nullable Guid
             // target still gets a value.
-            return tempValue ?? Guid.Empty;
+            return result ?? Guid.Empty;
         }
     }
 }

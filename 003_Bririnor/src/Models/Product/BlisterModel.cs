@@ -26,7 +26,7 @@ namespace Bririnor.Models.Product
             }
         }
 
-        #region Class: BlisterModel
+        #region Class: BlisterComparer
 
         /// <summary>
         /// Orders blisters by how many entries they include: fewer entries sort first. Contents and

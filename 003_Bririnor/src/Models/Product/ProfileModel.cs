@@ -28,7 +28,7 @@ namespace Bririnor.Models.Product
 
         public virtual double Outsize { get; set; }
 
-        #region Class: ProfileModel
+        #region Class: ProfileComparer
 
         /// <summary>
         /// Sorts by Length, then colour id, then Name, all ascending.
