@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using System.Runtime.Serialization;
 using Framework.Collections.Specialized;
 
 namespace Framework.Maths {
@@ -68,7 +67,7 @@ namespace Framework.Maths {
 		/// </summary>
 		public double PointDistance(Point point) {
 			long a = System.Math.Abs(C + (A * point.X) + (B * point.Y));
-			double c = System.Math.Pow((double)((A * A) + (B * B)), 0.5D);
+			double c = System.Math.Pow((A * A) + (B * B), 0.5D);
 			if (c == 0) return 0;
 			return a/c;
 		}
@@ -90,9 +89,9 @@ namespace Framework.Maths {
 				// by length along the normal adds length * sqrt(1 + a'^2) to C'.
 				c = c / b + length * System.Math.Pow(1 + (a*a), 0.5);
 				b = 1;
-				a = a * 1000;
-				b = b * 1000;
-				c = c * 1000;
+				a = a * PRECISION;
+				b = b * PRECISION;
+				c = c * PRECISION;
 			}
 			return new Straight(Convert.ToInt64(a), Convert.ToInt64(b), Convert.ToInt64(c));
 		}
@@ -101,15 +100,7 @@ namespace Framework.Maths {
 		/// by PRECISION, which leaves the line itself unchanged.
 		/// </summary>
 		public Straight Perpendicular(Point point) {
-			long x1 = point.X;
-			long y1 = point.Y;
-			long a = A;
-			long b = B;
-			long c = C;
-			long x = b;
-			long y = -a;
-			long z = a * y1 - b * x1;
-			return new Straight(x * PRECISION, y * PRECISION, z * PRECISION);
+			return new Straight(B * PRECISION, -A * PRECISION, (A * point.Y - B * point.X) * PRECISION);
 		}
 		/// <summary>
 		/// Cramer's rule: w is the determinant; zero means the lines are parallel or the same, so
@@ -191,13 +182,10 @@ namespace Framework.Maths {
 			return (A * point.X + B * point.Y + C == 0);
 		}
 		public Straight Transform(double scaleX, double scaleY) {
-			double a = A;
-			double b = B;
-			double c = C;
 			// Axis-parallel lines keep A and B, and only their offset scales along the axis.
-			if (B == 0) return new Straight(A, B, (long)(c * scaleX));
-			if (A == 0) return new Straight(A, B, (long)(c * scaleY));
-			return new Straight((long)(a * scaleY), (long)(b * scaleX), (long)(c * scaleX * scaleY));
+			if (B == 0) return new Straight(A, B, (long)(C * scaleX));
+			if (A == 0) return new Straight(A, B, (long)(C * scaleY));
+			return new Straight((long)(A * scaleY), (long)(B * scaleX), (long)(C * scaleX * scaleY));
 		}
 		public Straight Move(Point point) {
 			return new Straight(A, B, (-A * point.X) + (-B * point.Y) + C);}
@@ -220,7 +208,7 @@ namespace Framework.Maths {
 			if (((this.A * line.B) - (line.A * this.B)) == 0) {
 				long w = (this.C * line.B) - (this.B * line.C);
 				long z = (this.A * line.C) - (this.C * line.A);
-				return (((w == 0) && (z == 0)) ? true : false);
+				return w == 0 && z == 0;
 			}
 			return false;
 		}

@@ -17,10 +17,8 @@ namespace Framework.Maths {
 			// Every line in A is crossed with every line in B; parallel pairs are skipped and
 			// repeated points are kept once.
 			foreach (var pair in straightsA.SelectMany(a => straightsB, (a, b) => new {a, b})) {
-				var a = pair.a;
-				var b = pair.b;
-				Point? p = a.RootOfEquation(b);
-				if (p != null && !list.Any(action => action.Equals((Point)p))) list.Add((Point)p);
+				Point? p = pair.a.RootOfEquation(pair.b);
+				if (p != null && !list.Any(point => point.Equals(p.Value))) list.Add(p.Value);
 			}
 			return list;
 		}

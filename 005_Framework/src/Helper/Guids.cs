@@ -39,7 +39,7 @@ namespace Framework.Helper
 
             // Bytes 8 to 15 of ToByteArray are the trailing eight bytes, copied in their stored
             // order.
-            for (int i = 08; i < source.Length; i++)
+            for (int i = 8; i < source.Length; i++)
             {
                 data[i - 8] = source[i];
             }
@@ -108,7 +108,7 @@ namespace Framework.Helper
             blockB = System.BitConverter.ToInt16(source, 4);
             blockC = System.BitConverter.ToInt16(source, 6);
 
-            for (int i = 08; i < source.Length; i++)
+            for (int i = 8; i < source.Length; i++)
             {
                 data[i - 8] = source[i];
             }

@@ -18,7 +18,7 @@ namespace Framework.Windows.Data
             if (value == null)
                 return null;
 
-            return ((bool)value) ? false : true;
+            return !(bool)value;
         }
 
         object IValueConverter.ConvertBack(object value, Type target, object parameter, CultureInfo culture)
@@ -26,7 +26,7 @@ namespace Framework.Windows.Data
             if (value == null)
                 return null;
 
-            return ((bool)value) ? false : true;
+            return !(bool)value;
         }
 
         #endregion

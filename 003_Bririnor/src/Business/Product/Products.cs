@@ -28,7 +28,7 @@ namespace Bririnor.Business.Product
 			// Unlike ProductTryParseType, an unknown type code raises an exception here.
 			var result = ProductTryParseType(id);
 			if (result == null)
-				throw new InvalidOperationException(string.Format("Dla produktu nie można pobrać Typu."));
+				throw new InvalidOperationException("Dla produktu nie można pobrać Typu.");
 			return result.Value;
 		}
 
@@ -291,7 +291,7 @@ namespace Bririnor.Business.Product
 			// throws.
 			var result = Products.WeightTryParseType(id);
 			if (result == null)
-				throw new InvalidOperationException(string.Format("Dla produktu nie można pobrać Grubości wypełnienia ponieważ nie jest on Wypełnieniem"));
+				throw new InvalidOperationException("Dla produktu nie można pobrać Grubości wypełnienia ponieważ nie jest on Wypełnieniem");
 			return result.Value;
 		}
 
@@ -310,8 +310,8 @@ namespace Bririnor.Business.Product
 			if (block > 0)
 			{
 				// 139 płyta i 142 szkło, czyli wypełnienie
-				if (block == (short)Bririnor.Models.ProductType.Glass || block == (short)Bririnor.Models.ProductType.Plate)
-					return (Bririnor.Models.ProductType)block;
+				if (block == (short)ProductType.Glass || block == (short)ProductType.Plate)
+					return (ProductType)block;
 				// Any other positive code, for example a profile with code 1, is not a fill and
 				// yields null.
 				return null;
