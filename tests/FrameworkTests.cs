@@ -17,7 +17,7 @@ using Xunit;
 namespace Doors.Tests
 {
 	/// <summary>
-	/// 005_Framework (F1-F12).
+	/// 005_Framework.
 	/// </summary>
 	public class FrameworkTests
 	{

@@ -8,7 +8,7 @@ using Xunit;
 namespace Doors.Tests
 {
 	/// <summary>
-	/// 001_Framework (G1-G7) and 004_Bririnor's Section.Angle (B1).
+	/// 001_Framework and 004_Bririnor's Section.Angle.
 	/// </summary>
 	public class MathsTests
 	{

@@ -18,8 +18,8 @@ using MelnenorDoors = Melnenor.Models.Doors;
 namespace Doors.Tests
 {
 	/// <summary>
-	/// 004_Bririnor's sequence helpers (B2), 003_Bririnor's models and value types (P3-P5) and
-	/// 002_Melnenor's project models (M2).
+	/// 004_Bririnor's sequence helpers, 003_Bririnor's models and value types and
+	/// 002_Melnenor's project models.
 	/// </summary>
 	public class ModelsTests
 	{

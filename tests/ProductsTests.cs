@@ -10,8 +10,8 @@ using Projects = Melnenor.Business.Doors.Projects;
 namespace Doors.Tests
 {
 	/// <summary>
-	/// Product types and names of 003_Bririnor (P1, P2) read from 002_Melnenor's catalogue ids and
-	/// door lines (M1, M3), through the embedded resources.
+	/// Product types and names of 003_Bririnor read from 002_Melnenor's catalogue ids and
+	/// door lines, through the embedded resources.
 	/// </summary>
 	public class ProductsTests
 	{
