@@ -72,8 +72,8 @@ namespace Framework.Maths {
 			return a/c;
 		}
 		/// <summary>
-		/// For a sloped line the coefficients are scaled by 1000 before rounding so the shifted C
-		/// keeps three decimals.
+		/// For a sloped line the coefficients are scaled by PRECISION (1000) before rounding so the
+		/// shifted C keeps three decimals.
 		/// </summary>
 		public Straight PassTheLength(double length) {
 			double a = A;
